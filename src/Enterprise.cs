@@ -1,0 +1,7 @@
+namespace TeldeVio
+{
+    public class Enterprise
+    {
+        public int EnterprisePartnerID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TeldeVio
+{
+    public class OrderWarehouse
+    {
+        public int OrderId { get; set; }
+    }
+}

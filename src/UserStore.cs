@@ -1,0 +1,9 @@
+namespace TeldeVio
+{
+    public class UserStore
+    {
+        public int StoreID { get; set; }
+        public int UserID { get; set; }
+        public string UserStoreUniqueID { get; set; }
+    }
+}

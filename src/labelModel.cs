@@ -1,0 +1,7 @@
+namespace TeldeVio
+{
+    public class labelModel
+    {
+        public string PDFImage { get; set; }
+    }
+}
