@@ -19,7 +19,7 @@ namespace TeldeVio
         public string RoleName { get; set; }
         public int SubscriberProductID { get; set; }
         public int WarehouseID { get; set; }
-        public UserInformation[] info { get; set; }
+        public Warehouse_UserModel[] info { get; set; }
     }
 
     /// <summary>
@@ -31,7 +31,7 @@ namespace TeldeVio
         public DateTime startDate { get; set; }
         public DateTime endDate { get; set; }
         public int diffDays { get; set; }
-        public UserInformation[] info { get; set; }
+        public Warehouse_UserModel[] info { get; set; }
     }
 
 
@@ -56,7 +56,7 @@ namespace TeldeVio
         /// <summary>
         /// Unlike the dashboard models, this holds users as a List rather than an array.
         /// </summary>
-        public System.Collections.Generic.List<UserInformation> users { get; set; }
+        public System.Collections.Generic.List<Warehouse_UserModel> users { get; set; }
         public int WarehouseID { get; set; }
         public int FilterUserroleID { get; set; }
         public int EnterPriseClientInspectionTypeID { get; set; }

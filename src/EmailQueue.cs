@@ -23,7 +23,7 @@ namespace TeldeVio
         /// </summary>
         public bool IsSftpLocation { get; set; }
         public bool HasAttachment { get; set; }
-        public List<AttachmentsFiles> Attachments { get; set; }
+        public List<FileUploadModel> Attachments { get; set; }
         /// <summary>
         /// Nullable, because not every e-mail is linked to an order line.
         /// </summary>

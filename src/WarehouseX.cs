@@ -278,7 +278,7 @@ namespace TeldeVio
 
     public class Warehouse_xGetUserResponseModel
     {
-        public List<UserInformation> Warehouse_UserList { get; set; }
+        public List<Warehouse_UserModel> Warehouse_UserList { get; set; }
     }
 
     public class Warehouse_RequestModel
