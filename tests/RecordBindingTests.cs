@@ -56,9 +56,10 @@ namespace Models.Tests
                 }
             };
 
-            var read = JsonSerializer.Deserialize<EmailQueue>(JsonSerializer.Serialize(queued));
+            string json = JsonSerializer.Serialize(queued);
+            var read = JsonSerializer.Deserialize<EmailQueue>(json);
 
-            Assert.Contains("\"Attachments\":[{\"Filename\":\"label.pdf\",\"FileContent\":\"JVBERi0=\"}]", JsonSerializer.Serialize(queued));
+            Assert.Contains("\"Attachments\":[{\"Filename\":\"label.pdf\",\"FileContent\":\"JVBERi0=\"}]", json);
             Assert.Equal("label.pdf", read.Attachments[0].Filename);
             Assert.Equal("JVBERi0=", read.Attachments[0].FileContent);
         }
