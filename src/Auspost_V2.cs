@@ -40,7 +40,7 @@ namespace TeldeVio
         /// <summary>
         /// The constructor starts lines as an empty list so that addLine can append straight away.
         /// A deserialized instance does not run this constructor, so lines can still be null after
-        /// reading a response.
+        /// reading a response, until addLine starts the list.
         /// </summary>
         public Address()
         {
@@ -55,6 +55,7 @@ namespace TeldeVio
         /// </summary>
         public void addLine(string s_line)
         {
+            this.lines ??= new List<string>();
             this.lines.Add(s_line);
         }
     }

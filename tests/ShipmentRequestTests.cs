@@ -69,7 +69,7 @@ namespace Models.Tests
         }
 
         [Fact]
-        public void AddressReadBackWithoutLines_KeepsLinesNull()
+        public void AddressReadBackWithoutLines_KeepsLinesNullUntilAddLine()
         {
             var serializer = new DataContractJsonSerializer(typeof(Address));
             using (var stream = new MemoryStream(Encoding.UTF8.GetBytes("{\"name\":\"Receiver\",\"postcode\":\"3000\"}")))
@@ -78,6 +78,9 @@ namespace Models.Tests
 
                 Assert.Equal("3000", address.postcode);
                 Assert.Null(address.lines);
+
+                address.addLine("5 High St");
+                Assert.Equal(new[] { "5 High St" }, address.lines);
             }
         }
 
